@@ -77,11 +77,7 @@ namespace MonoMod.RuntimeDetour.HookGen
             {
                 Delegate[] applied = Registered(manipulators, method);
                 manipulators[method] = applied.Append(callback).ToArray();
-                if (applied.Length > 0)
-                {
-                    harmony.Unpatch(method, HarmonyPatchType.Transpiler, harmony.Id);
-                }
-                harmony.Patch(method, transpiler: new HarmonyMethod(typeof(HookEndpointManager), nameof(Transpiler)));
+                Reapply(method, applied.Length > 0);
             }
         }
 
@@ -94,12 +90,21 @@ namespace MonoMod.RuntimeDetour.HookGen
             {
                 if (TakeOff(manipulators, method, callback))
                 {
-                    harmony.Unpatch(method, HarmonyPatchType.Transpiler, harmony.Id);
-                    if (manipulators[method].Length > 0)
-                    {
-                        harmony.Patch(method, transpiler: new HarmonyMethod(typeof(HookEndpointManager), nameof(Transpiler)));
-                    }
+                    Reapply(method, true);
                 }
+            }
+        }
+
+        // Rebuilds method from its body as written with the manipulators now registered on it.
+        private static void Reapply(MethodBase method, bool transpiled)
+        {
+            if (transpiled)
+            {
+                harmony.Unpatch(method, HarmonyPatchType.Transpiler, harmony.Id);
+            }
+            if (manipulators[method].Length > 0)
+            {
+                harmony.Patch(method, transpiler: new HarmonyMethod(typeof(HookEndpointManager), nameof(Transpiler)));
             }
         }
 
