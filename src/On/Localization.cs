@@ -442,5 +442,5 @@ namespace On {
         #endregion
     }
 }
-#pragma warning enable CS0108 // hides inherited member
-#pragma warning enable CS0618 // Type or member is obsolete
+#pragma warning restore CS0108 // hides inherited member
+#pragma warning restore CS0618 // Type or member is obsolete
