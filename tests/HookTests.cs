@@ -1,6 +1,7 @@
 /*
- * One test for each hook job, through the On.Localization and IL.GuiUtils events and the game
- * stand-ins. Every test unhooks what it hooks; they patch the same methods, so none run in parallel.
+ * One test for each way a mod uses a hook, through the On.Localization and IL.GuiUtils events
+ * and the game stand-ins. Every test unhooks what it hooks; they patch the same methods, so none
+ * run in parallel.
  */
 using System;
 using System.Linq;
